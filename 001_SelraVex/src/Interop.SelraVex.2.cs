@@ -88,6 +88,351 @@ namespace SelraVex
     [DispIdAttribute(1610809380)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     public extern virtual void Refresh();
+    
+    // Properties
+    
+    [DispIdAttribute(1745027102)]
+    public extern virtual int Row
+    {
+      [DispIdAttribute(1745027102)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027101)]
+    public extern virtual int Col
+    {
+      [DispIdAttribute(1745027101)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027100)]
+    public extern virtual string Tag
+    {
+      [DispIdAttribute(1745027100)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [DispIdAttribute(1745027100)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    
+    [DispIdAttribute(1745027099)]
+    public extern virtual string Text
+    {
+      [DispIdAttribute(1745027099)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [DispIdAttribute(1745027099)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    
+    [DispIdAttribute(1745027098)]
+    public extern virtual string ImageKey
+    {
+      [DispIdAttribute(1745027098)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027097)]
+    public extern virtual AlignmentConstants Alignment
+    {
+      [DispIdAttribute(1745027097)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027097)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027096)]
+    [ComAliasNameAttribute("stdole.OLE_COLOR")]
+    public extern virtual uint BackColor
+    {
+      [DispIdAttribute(1745027096)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+      get;
+      [DispIdAttribute(1745027096)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+      set;
+    }
+    
+    [DispIdAttribute(1745027095)]
+    [ComAliasNameAttribute("stdole.OLE_COLOR")]
+    public extern virtual uint ForeColor
+    {
+      [DispIdAttribute(1745027095)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+      get;
+      [DispIdAttribute(1745027095)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+      set;
+    }
+    
+    [DispIdAttribute(1745027094)]
+    public extern virtual bool Locked
+    {
+      [DispIdAttribute(1745027094)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027094)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027093)]
+    public extern virtual MaskConstants Mask
+    {
+      [DispIdAttribute(1745027093)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027093)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027092)]
+    [IndexerNameAttribute("Border")]
+    public extern virtual LineStyleConstants this[[In()] EdgeConstants Edge]
+    {
+      [DispIdAttribute(1745027092)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027092)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027091)]
+    public extern virtual TypeConstants CellType
+    {
+      [DispIdAttribute(1745027091)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027091)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027090)]
+    public extern virtual StdFont Font
+    {
+      [DispIdAttribute(1745027090)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027089)]
+    public extern virtual string FontName
+    {
+      [DispIdAttribute(1745027089)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [DispIdAttribute(1745027089)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    
+    [DispIdAttribute(1745027088)]
+    public extern virtual float FontSize
+    {
+      [DispIdAttribute(1745027088)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027088)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027087)]
+    public extern virtual bool FontBold
+    {
+      [DispIdAttribute(1745027087)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027087)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027086)]
+    public extern virtual bool FontItalic
+    {
+      [DispIdAttribute(1745027086)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027086)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027085)]
+    public extern virtual bool FontUnderline
+    {
+      [DispIdAttribute(1745027085)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027085)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027084)]
+    public extern virtual bool FontStrikethrough
+    {
+      [DispIdAttribute(1745027084)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027084)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027083)]
+    public extern virtual bool Printable
+    {
+      [DispIdAttribute(1745027083)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027083)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027082)]
+    public extern virtual bool WrapText
+    {
+      [DispIdAttribute(1745027082)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027082)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027081)]
+    public extern virtual bool MergeCell
+    {
+      [DispIdAttribute(1745027081)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027080)]
+    public extern virtual bool BooleanValue
+    {
+      [DispIdAttribute(1745027080)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027079)]
+    public extern virtual short IntegerValue
+    {
+      [DispIdAttribute(1745027079)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027078)]
+    public extern virtual int LongValue
+    {
+      [DispIdAttribute(1745027078)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027077)]
+    public extern virtual float SingleValue
+    {
+      [DispIdAttribute(1745027077)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027076)]
+    public extern virtual double DoubleValue
+    {
+      [DispIdAttribute(1745027076)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027075)]
+    public extern virtual int Left
+    {
+      [DispIdAttribute(1745027075)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027074)]
+    public extern virtual int Top
+    {
+      [DispIdAttribute(1745027074)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027073)]
+    public extern virtual int Width
+    {
+      [DispIdAttribute(1745027073)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027072)]
+    public extern virtual int Height
+    {
+      [DispIdAttribute(1745027072)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispIdAttribute(1745027109)]
+    public extern virtual BarcodeTypeConstants BarcodeType
+    {
+      [DispIdAttribute(1745027109)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027109)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
   }
   
   /// <summary>
@@ -568,6 +913,151 @@ namespace SelraVex
     [DispIdAttribute(1610809358)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     public extern virtual void AutoFit();
+    
+    // Properties
+    
+    [DispIdAttribute(1745027082)]
+    public extern virtual AlignmentConstants Alignment
+    {
+      [DispIdAttribute(1745027082)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027082)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027081)]
+    public extern virtual short DecimalLength
+    {
+      [DispIdAttribute(1745027081)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027081)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027080)]
+    public extern virtual bool Locked
+    {
+      [DispIdAttribute(1745027080)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027080)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027079)]
+    public extern virtual MaskConstants Mask
+    {
+      [DispIdAttribute(1745027079)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027079)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027078)]
+    public extern virtual SearchConstants SearchMethod
+    {
+      [DispIdAttribute(1745027078)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027078)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027077)]
+    public extern virtual short MaxLength
+    {
+      [DispIdAttribute(1745027077)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027077)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027076)]
+    public extern virtual TypeConstants CellType
+    {
+      [DispIdAttribute(1745027076)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027076)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027075)]
+    public extern virtual int Width
+    {
+      [DispIdAttribute(1745027075)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027075)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027074)]
+    public extern virtual string FormatString
+    {
+      [DispIdAttribute(1745027074)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [DispIdAttribute(1745027074)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    
+    [DispIdAttribute(1745027073)]
+    public extern virtual SortIndicatorConstants UserSortIndicator
+    {
+      [DispIdAttribute(1745027073)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027073)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027072)]
+    public extern virtual int Position
+    {
+      [DispIdAttribute(1745027072)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispIdAttribute(1745027087)]
+    public extern virtual BarcodeTypeConstants BarcodeType
+    {
+      [DispIdAttribute(1745027087)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispIdAttribute(1745027087)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
   }
   
   /// <summary>

@@ -252,5 +252,45 @@ namespace SelraVex
         public virtual extern void GetInterfaceSafetyOptions([In] int riid, [In] ref int pdwSupportedOptions, [In] ref int pdwEnabledOptions);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetInterfaceSafetyOptions([In] int riid, [In] int dwOptionsSetMask, [In] int dwEnabledOptions);
+        public virtual extern event __Grid_AfterReorderColumnEventHandler AfterReorderColumn;
+        public virtual extern event __Grid_AfterUserSortEventHandler AfterUserSort;
+        public virtual extern event __Grid_BeforeUserSortEventHandler BeforeUserSort;
+        public virtual extern event __Grid_ButtonClickEventHandler ButtonClick;
+        public virtual extern event __Grid_CellChangeEventHandler CellChange;
+        public virtual extern event __Grid_CellChangingEventHandler CellChanging;
+        public virtual extern event __Grid_ClickEventHandler Click;
+        public virtual extern event __Grid_ComboClickEventHandler ComboClick;
+        public virtual extern event __Grid_ComboDropDownEventHandler ComboDropDown;
+        public virtual extern event __Grid_DblClickEventHandler DblClick;
+        public virtual extern event __Grid_EditRowEventHandler EditRow;
+        public virtual extern event __Grid_EnterRowEventHandler EnterRow;
+        public virtual extern event __Grid_GetCellTextEventHandler GetCellText;
+        public virtual extern event __Grid_SetCellTextEventHandler SetCellText;
+        public virtual extern event __Grid_EnterFocusEventHandler EnterFocus;
+        public virtual extern event __Grid_ExitFocusEventHandler ExitFocus;
+        public virtual extern event __Grid_KeyDownEventHandler KeyDown;
+        public virtual extern event __Grid_KeyPressEventHandler KeyPress;
+        public virtual extern event __Grid_KeyUpEventHandler KeyUp;
+        public virtual extern event __Grid_LeaveCellEventHandler LeaveCell;
+        public virtual extern event __Grid_LeaveRowEventHandler LeaveRow;
+        public virtual extern event __Grid_MaskErrorEventHandler MaskError;
+        public virtual extern event __Grid_MouseDownEventHandler MouseDown;
+        public virtual extern event __Grid_MouseMoveEventHandler MouseMove;
+        public virtual extern event __Grid_MouseUpEventHandler MouseUp;
+        public virtual extern event __Grid_RowColChangeEventHandler RowColChange;
+        public virtual extern event __Grid_ScrollEventHandler Scroll;
+        public virtual extern event __Grid_ColWidthChangeEventHandler ColWidthChange;
+        public virtual extern event __Grid_RowHeightChangeEventHandler RowHeightChange;
+        public virtual extern event __Grid_HyperLinkClickEventHandler HyperLinkClick;
+        public virtual extern event __Grid_HyperLinkClickVBSEventHandler HyperLinkClickVBS;
+        public virtual extern event __Grid_OwnerDrawCellEventHandler OwnerDrawCell;
+        public virtual extern event __Grid_OLECompleteDragEventHandler OLECompleteDrag;
+        public virtual extern event __Grid_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event __Grid_OLEDragOverEventHandler OLEDragOver;
+        public virtual extern event __Grid_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        public virtual extern event __Grid_OLESetDataEventHandler OLESetData;
+        public virtual extern event __Grid_OLEStartDragEventHandler OLEStartDrag;
+        public virtual extern event __Grid_SelChangeEventHandler SelChange;
+        public virtual extern event __Grid_PercentCompleteEventHandler PercentComplete;
     }
 }

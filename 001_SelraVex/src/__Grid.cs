@@ -295,4 +295,32 @@ namespace SelraVex
 	public delegate void __Grid_MouseDownEventHandler([Out][In] ref short Button, [Out][In] ref short Shift, [Out][In] ref float X, [Out][In] ref float Y);
 	[ComVisible(false)]
 	public delegate void __Grid_MouseMoveEventHandler([Out][In] ref short Button, [Out][In] ref short Shift, [Out][In] ref float X, [Out][In] ref float Y);
+	[ComVisible(false)]
+	public delegate void __Grid_MouseUpEventHandler([Out][In] ref short Button, [Out][In] ref short Shift, [Out][In] ref float X, [Out][In] ref float Y);
+	[ComVisible(false)]
+	public delegate void __Grid_OLECompleteDragEventHandler([Out][In] ref int Effect);
+	[ComVisible(false)]
+	public delegate void __Grid_OLEDragDropEventHandler([Out][In][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [Out][In] ref int Effect, [Out][In] ref short Button, [Out][In] ref short Shift, [Out][In] ref float X, [Out][In] ref float Y);
+	[ComVisible(false)]
+	public delegate void __Grid_OLEDragOverEventHandler([Out][In][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [Out][In] ref int Effect, [Out][In] ref short Button, [Out][In] ref short Shift, [Out][In] ref float X, [Out][In] ref float Y, [Out][In] ref short State);
+	[ComVisible(false)]
+	public delegate void __Grid_OLEGiveFeedbackEventHandler([Out][In] ref int Effect, [Out][In] ref bool DefaultCursors);
+	[ComVisible(false)]
+	public delegate void __Grid_OLESetDataEventHandler([Out][In][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [Out][In] ref short DataFormat);
+	[ComVisible(false)]
+	public delegate void __Grid_OLEStartDragEventHandler([Out][In][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [Out][In] ref int AllowedEffects);
+	[ComVisible(false)]
+	public delegate void __Grid_OwnerDrawCellEventHandler([In] int Row, [In] int Col, [In] int hdc, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom, [Out][In] ref bool Handled);
+	[ComVisible(false)]
+	public delegate void __Grid_PercentCompleteEventHandler([MarshalAs(UnmanagedType.BStr)][In] string Message, [In] short Percent);
+	[ComVisible(false)]
+	public delegate void __Grid_RowColChangeEventHandler([In] int Row, [In] int Col);
+	[ComVisible(false)]
+	public delegate void __Grid_RowHeightChangeEventHandler([In] int FirstRow, [In] int LastRow);
+	[ComVisible(false)]
+	public delegate void __Grid_ScrollEventHandler();
+	[ComVisible(false)]
+	public delegate void __Grid_SelChangeEventHandler([In] int FirstRow, [In] int FirstCol, [In] int LastRow, [In] int LastCol);
+	[ComVisible(false)]
+	public delegate void __Grid_SetCellTextEventHandler([In] int Row, [In] int Col, [MarshalAs(UnmanagedType.BStr)][In] string Text, [Out][In] ref bool Cancel);
 }

@@ -24,7 +24,7 @@ namespace AxSelraVex
         /// This holds the typed interface of the hosted control. It is null until AttachInterfaces
         /// succeeds, and every member checks it before use.
         /// </summary>
-        private SelraVex._Grid      ocx;
+        private SelraVex.Grid___v0      ocx;
         /// <summary>
         /// The multicaster is created in CreateSink and receives the control's COM events. Its only
         /// role is to forward them to the RaiseOn methods.
@@ -2108,7 +2108,7 @@ namespace AxSelraVex
             object[] args = new Object[] { System.Reflection.Missing.Value };
             // The reflection lookup goes through the interop interface type, not through the
             // runtime COM object, so the method is found by its declared name.
-            Type t = typeof(SelraVex._Grid);
+            Type t = typeof(SelraVex.Grid___v0);
             // GetMethod with only a name requires that the interface declare exactly one
             // DirectPrint. If an overload appears there, this lookup throws
             // AmbiguousMatchException.
@@ -2178,7 +2178,7 @@ namespace AxSelraVex
             // Passing false for both flags makes this overload behave the same as
             // ExportToCSV(fileName, false, false), so fixed rows and fixed columns are left out.
             object[] args = new Object[] { fileName, false, false };
-            Type t = typeof(SelraVex._Grid);
+            Type t = typeof(SelraVex.Grid___v0);
             // GetMethod with only a name requires that the interface declare exactly one
             // ExportToCSV. If it declares more, the lookup throws AmbiguousMatchException.
             System.Reflection.MethodInfo m = t.GetMethod("ExportToCSV");
@@ -2206,7 +2206,7 @@ namespace AxSelraVex
             // Passing false for both flags matches ExportToExcel(fileName, false, false), so fixed
             // rows and fixed columns are not exported.
             object[] args = new Object[] { fileName, false, false };
-            Type t = typeof(SelraVex._Grid);
+            Type t = typeof(SelraVex.Grid___v0);
             // GetMethod with only a name requires that the interface declare exactly one
             // ExportToExcel. If it declares more, the lookup throws AmbiguousMatchException.
             System.Reflection.MethodInfo m = t.GetMethod("ExportToExcel");
@@ -2327,7 +2327,7 @@ namespace AxSelraVex
             // Missing.Value leaves the zoom argument unset, so the preview opens at the control's
             // own default zoom.
             object[] args = new Object[] { System.Reflection.Missing.Value };
-            Type t = typeof(SelraVex._Grid);
+            Type t = typeof(SelraVex.Grid___v0);
             // GetMethod with only a name requires that the interface declare exactly one
             // PrintPreview. If it declares more, the lookup throws AmbiguousMatchException.
             System.Reflection.MethodInfo m = t.GetMethod("PrintPreview");
@@ -2366,7 +2366,7 @@ namespace AxSelraVex
             // Missing.Value leaves the zoom argument unset, so the control chooses the default
             // zoom.
             object[] args = new Object[] { System.Reflection.Missing.Value };
-            Type t = typeof(SelraVex._Grid);
+            Type t = typeof(SelraVex.Grid___v0);
             // GetMethod with only a name requires that the interface declare exactly one
             // PrintPreviewVirtualGrid. If it declares more, the lookup throws
             // AmbiguousMatchException.
@@ -2461,7 +2461,7 @@ namespace AxSelraVex
             {
                 throw new AxHost.InvalidActiveXStateException("set_RowHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_RowHeight(row, param0);
+            this.ocx[row] = param0;
         }
 
         public virtual void AboutBox()
@@ -2535,7 +2535,7 @@ namespace AxSelraVex
             {
                 throw new AxHost.InvalidActiveXStateException("get_RowHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_RowHeight(row);
+            return this.ocx[row];
         }
 
         public virtual SelraVex.Cell Cell(int row, int col)
@@ -2628,7 +2628,7 @@ namespace AxSelraVex
             try
             {
                 // Retrieve an interface for the contained Control.
-                this.ocx = (SelraVex._Grid)this.GetOcx();
+                this.ocx = (SelraVex.Grid___v0)this.GetOcx();
             }
             catch (Exception)
             {
