@@ -18,7 +18,7 @@ namespace SelraVex
     }
 
     [ComImport, Guid("7EF64721-6035-4428-BC87-45566053BC24"), CoClass(typeof(ColumnClass))]
-    public interface Column : _Column, Column___v0
+    public interface Column : Column___v0
     {
     }
 

@@ -44,6 +44,7 @@ public class AxGridTests
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.Rows);
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.Rows = 5);
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.AddItem("text"));
+            Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.Column(2).Sort(SelraVex.SortConstants.cellAscending));
         }
     }
 }
