@@ -441,7 +441,7 @@ namespace SelraVex
   /// position, not by number.
   /// </summary>
   [ComImport()]
-  [TypeLibTypeAttribute(((short)(16)))]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   [GuidAttribute("634cbe9b-e0fc-4f7f-aaa5-df00ef26ca46")]
   public interface Cell___v0
   {
@@ -1066,7 +1066,7 @@ namespace SelraVex
   /// was, even when its DispId is out of sequence.
   /// </summary>
   [ComImport()]
-  [TypeLibTypeAttribute(((short)(16)))]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   [GuidAttribute("4df5d2c2-b8bb-46d4-b80e-c130459466ee")]
   public interface Column___v0
   {

@@ -10,10 +10,10 @@ namespace SelraVex
 
     /// <summary>
     /// ComImport means the runtime creates the native object through COM, so the members below have
-    /// no managed bodies. ClassInterface 0 is ClassInterfaceType.None, which means no extra class
-    /// interface is generated and calls go through the implemented interfaces.
+    /// no managed bodies. ClassInterfaceType.None means that no extra class interface is
+    /// generated and calls go through the implemented interfaces.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("B0D33C70-F8B2-408A-BA06-8196942BFD10")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("B0D33C70-F8B2-408A-BA06-8196942BFD10")]
     public class ComboBoxClass : _ComboBox, ComboBox
     {
         /// <summary>
@@ -129,7 +129,7 @@ namespace SelraVex
     /// ComSourceInterfaces names the event interface by a NUL-terminated string list. The embedded
     /// terminators must stay, or the runtime cannot find the event source and events stop arriving.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("00223DD2-83F3-42A3-847E-8C40DE2C63A2"), TypeLibType((short) 36), ComSourceInterfaces("SelraVex.__Grid\x0\0")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("00223DD2-83F3-42A3-847E-8C40DE2C63A2"), TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComSourceInterfaces("SelraVex.__Grid\0\0")]
     public class GridClass : _Grid, Grid, __Grid_Event, IObjectSafetyTLB.IObjectSafety
     {
         /// <summary>

@@ -21,11 +21,11 @@ public interface Grid___v0
     [DispId(1745027192)]
     Cell ActiveCell
     {
-        // TypeLibFunc(1024) is FNonBrowsable: the member stays callable but is hidden from
-        // property browsers. Leave the flag when editing this accessor.
+        // FNonBrowsable keeps the member callable but hides it from property browsers.
+        // Leave the flag when editing this accessor.
         [DispId(1745027192)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -77,10 +77,10 @@ public interface Grid___v0
     bool AutoRedraw
     {
         [DispId(1745027187)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027187)]
         [param: In]
         set;
@@ -251,7 +251,7 @@ public interface Grid___v0
     {
         [DispId(1745027174)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -519,7 +519,7 @@ public interface Grid___v0
     {
         [DispId(1745027152)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -674,7 +674,7 @@ public interface Grid___v0
     {
         [DispId(1745027139)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -683,10 +683,10 @@ public interface Grid___v0
     {
         [DispId(1745027138)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027138)]
         [param: In]
         [param: MarshalAs(UnmanagedType.BStr)]
@@ -697,10 +697,10 @@ public interface Grid___v0
     int LeftCol
     {
         [DispId(1745027137)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027137)]
         [param: In]
         set;
@@ -710,7 +710,7 @@ public interface Grid___v0
     int MouseCol
     {
         [DispId(1745027136)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -718,7 +718,7 @@ public interface Grid___v0
     int MouseRow
     {
         [DispId(1745027135)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -771,7 +771,7 @@ public interface Grid___v0
     {
         [DispId(1745027130)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -806,7 +806,7 @@ public interface Grid___v0
     {
         [DispId(1745027127)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -819,10 +819,10 @@ public interface Grid___v0
     int this[[In] int Row]
     {
         [DispId(1745027126)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027126)]
         [param: In]
         set;
@@ -832,7 +832,7 @@ public interface Grid___v0
     int RightCol
     {
         [DispId(1745027125)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -874,7 +874,7 @@ public interface Grid___v0
     {
         [DispId(1745027121)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 
@@ -907,10 +907,10 @@ public interface Grid___v0
     short SelLength
     {
         [DispId(1745027118)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027118)]
         [param: In]
         set;
@@ -920,10 +920,10 @@ public interface Grid___v0
     short SelStart
     {
         [DispId(1745027117)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027117)]
         [param: In]
         set;
@@ -945,10 +945,10 @@ public interface Grid___v0
     {
         [DispId(1745027115)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027115)]
         [param: In]
         [param: MarshalAs(UnmanagedType.BStr)]
@@ -972,10 +972,10 @@ public interface Grid___v0
     int TopRow
     {
         [DispId(1745027113)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
 
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1745027113)]
         [param: In]
         set;
@@ -985,7 +985,7 @@ public interface Grid___v0
     int TotalPages
     {
         [DispId(1745027112)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         get;
     }
 

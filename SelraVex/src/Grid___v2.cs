@@ -26,7 +26,7 @@ namespace SelraVex
 		{
 			// TypeLibFunc(1024) is FNonBrowsable: the member is hidden from property browsers but
 			// callable as normal.
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027192)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027192)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -69,9 +69,9 @@ namespace SelraVex
 		[DispId(1745027187)]
 		bool AutoRedraw
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027187)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027187)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027187)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027187)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
@@ -198,7 +198,7 @@ namespace SelraVex
 		[DispId(1745027174)]
 		Calendar Calendar
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027174)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027174)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -432,7 +432,7 @@ namespace SelraVex
 		[DispId(1745027152)]
 		string FileName
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027152)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027152)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
 
@@ -559,7 +559,7 @@ namespace SelraVex
 		[DispId(1745027139)]
 		Images Images
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027139)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027139)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -570,32 +570,32 @@ namespace SelraVex
 		[DispId(1745027138)]
 		string LastErrorMessage
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027138)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027138)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.BStr)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027138)][TypeLibFunc(1024)][param: In][param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027138)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In][param: MarshalAs(UnmanagedType.BStr)]
 			set;
 		}
 
 		[DispId(1745027137)]
 		int LeftCol
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027137)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027137)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027137)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027137)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
 		[DispId(1745027136)]
 		int MouseCol
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027136)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027136)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 		}
 
 		[DispId(1745027135)]
 		int MouseRow
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027135)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027135)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 		}
 
@@ -642,7 +642,7 @@ namespace SelraVex
 		[DispId(1745027130)]
 		PageSetup PageSetup
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027130)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027130)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -676,7 +676,7 @@ namespace SelraVex
 		[DispId(1745027127)]
 		ReportTitles ReportTitles
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027127)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027127)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -689,16 +689,16 @@ namespace SelraVex
 		[DispId(1745027126)]
 		int this[[In] int Row]
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027126)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027126)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027126)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027126)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
 		[DispId(1745027125)]
 		int RightCol
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027125)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027125)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 		}
 
@@ -732,7 +732,7 @@ namespace SelraVex
 		[DispId(1745027121)]
 		Selection Selection
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027121)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027121)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
@@ -765,18 +765,18 @@ namespace SelraVex
 		[DispId(1745027118)]
 		short SelLength
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027118)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027118)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027118)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027118)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
 		[DispId(1745027117)]
 		short SelStart
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027117)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027117)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027117)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027117)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
@@ -792,9 +792,9 @@ namespace SelraVex
 		[DispId(1745027115)]
 		string Tag
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027115)][TypeLibFunc(1024)][return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027115)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.BStr)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027115)][TypeLibFunc(1024)][param: In][param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027115)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In][param: MarshalAs(UnmanagedType.BStr)]
 			set;
 		}
 
@@ -810,16 +810,16 @@ namespace SelraVex
 		[DispId(1745027113)]
 		int TopRow
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027113)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027113)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027113)][TypeLibFunc(1024)][param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027113)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In]
 			set;
 		}
 
 		[DispId(1745027112)]
 		int TotalPages
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027112)][TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027112)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 		}
 

@@ -12,7 +12,7 @@ namespace SelraVex
     /// id must match the component's type library, not the member order here.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("6E88C32E-68DC-47D3-89A8-ABD961A7BD0A")]
     public interface PageSetup___v1
     {

@@ -4,7 +4,7 @@ namespace SelraVex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10), Guid("D8B000EC-E4DD-4742-BEC4-3FB11B03B687")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("D8B000EC-E4DD-4742-BEC4-3FB11B03B687")]
     public interface Range___v0
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SelraVex
     /// This interface mirrors Range___v0 but uses different DispIds for the same member names, for
     /// example BackColor is 0x68030013 here but 0x6803000f there. Do not copy ids between the two.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("3B735090-FAA3-4B61-B24F-7FCC478FDF25")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("3B735090-FAA3-4B61-B24F-7FCC478FDF25")]
     public interface Selection___v0
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SelraVex
     /// Methods are dispatched by DispId. SetImage at 0x60030023 follows EnsureVisible at
     /// 0x60030021, and 0x60030022 is not declared here.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("DB4B0825-C00C-4AA5-B22A-1B7D502D014E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("DB4B0825-C00C-4AA5-B22A-1B7D502D014E")]
     public interface _Cell
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030020)]

@@ -10,7 +10,7 @@ namespace SelraVex
 	/// must stay as declared.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("1A097DE9-0E95-4FFA-8C2E-CF97D5FD3562")]
 	public interface _Selection
 	{

@@ -10,7 +10,7 @@ namespace SelraVex
 	/// </summary>
 	[ComImport]
 	[Guid("1873930E-AADE-497E-A2B6-52075F25E28D")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _VPageBreaks
 	{
 		[DispId(1610809346)]

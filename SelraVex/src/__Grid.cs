@@ -12,7 +12,7 @@ namespace SelraVex
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("69915382-EFA7-41FF-AAF3-A3D55BA9A2EB")]
-	[TypeLibType(4240)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface __Grid
 	{
 		/// <summary>
@@ -36,12 +36,12 @@ namespace SelraVex
 		void ButtonClick([In] int Row, [In] int Col);
 
 		/// <summary>
-		/// TypeLibFunc 512 marks this entry with a type library flag that the other events do not
+		/// FUiDefault marks this entry with a type library flag that the other events do not
 		/// carry.
 		/// </summary>
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(512)]
+		[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 		void CellChange([In] int Row, [In] int Col);
 
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]

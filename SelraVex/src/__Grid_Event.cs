@@ -8,7 +8,7 @@ namespace SelraVex
 	/// </summary>
 	[ComEventInterface(typeof(__Grid), typeof(__Grid_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __Grid_Event
 	{
 		event __Grid_AfterReorderColumnEventHandler AfterReorderColumn;
