@@ -24,8 +24,8 @@ namespace SelraVex
 		[DispId(1745027192)]
 		Cell ActiveCell
 		{
-			// TypeLibFunc(1024) is FNonBrowsable: the member is hidden from property browsers but
-			// callable as normal.
+			// FNonBrowsable hides the member from property browsers, but it stays callable as
+			// normal.
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1745027192)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
