@@ -259,7 +259,7 @@ namespace AxSelraVex
                 }
                 // GetColorFromOleColor also maps OLE system-color values back to the matching
                 // system Color.
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColor1);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColor1);
             }
             set
             {
@@ -284,7 +284,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColor2", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColor2);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColor2);
             }
             set
             {
@@ -309,7 +309,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorActiveCellSel", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorActiveCellSel);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorActiveCellSel);
             }
             set
             {
@@ -334,7 +334,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorBkg", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorBkg);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorBkg);
             }
             set
             {
@@ -359,7 +359,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorFixed", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorFixed);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorFixed);
             }
             set
             {
@@ -384,7 +384,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorFixedSel", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorFixedSel);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorFixedSel);
             }
             set
             {
@@ -409,7 +409,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorScrollBar", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorScrollBar);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorScrollBar);
             }
             set
             {
@@ -434,7 +434,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BackColorSel", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackColorSel);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColorSel);
             }
             set
             {
@@ -483,7 +483,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BorderColor);
+                return AxHost.GetColorFromOleColor(this.ocx.BorderColor);
             }
             set
             {
@@ -565,7 +565,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("CellBorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.CellBorderColor);
+                return AxHost.GetColorFromOleColor(this.ocx.CellBorderColor);
             }
             set
             {
@@ -590,7 +590,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("CellBorderColorFixed", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.CellBorderColorFixed);
+                return AxHost.GetColorFromOleColor(this.ocx.CellBorderColorFixed);
             }
             set
             {
@@ -691,7 +691,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Font)AxHost.GetFontFromIFont(this.ocx.DefaultFont);
+                return AxHost.GetFontFromIFont(this.ocx.DefaultFont);
             }
             set
             {
@@ -1195,7 +1195,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("ForeColorFixed", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.ForeColorFixed);
+                return AxHost.GetColorFromOleColor(this.ocx.ForeColorFixed);
             }
             set
             {
@@ -1292,7 +1292,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("GridColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.GridColor);
+                return AxHost.GetColorFromOleColor(this.ocx.GridColor);
             }
             set
             {
@@ -1304,12 +1304,8 @@ namespace AxSelraVex
             }
         }
 
-        /// <summary>
-        /// The hexadecimal literal is outside the positive int range, so it needs an unchecked cast
-        /// to be used as a DispId.
-        /// </summary>
         [
-        DispId(unchecked((int)0xFFFFFDF8)),
+        DispId(-520),
         DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
         ]
         public virtual bool HideGridLines
@@ -1813,7 +1809,7 @@ namespace AxSelraVex
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectionBorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.SelectionBorderColor);
+                return AxHost.GetColorFromOleColor(this.ocx.SelectionBorderColor);
             }
             set
             {
@@ -2116,8 +2112,7 @@ namespace AxSelraVex
             // Invoke wraps any exception raised by the control in a TargetInvocationException.
             // Callers of this overload therefore see a different exception type than callers of
             // DirectPrint(object).
-            bool ret = (bool) m.Invoke(this.ocx, args);
-            return ret;
+            return (bool) m.Invoke(this.ocx, args);
         }
 
         /// <summary>
@@ -2184,8 +2179,7 @@ namespace AxSelraVex
             System.Reflection.MethodInfo m = t.GetMethod("ExportToCSV");
             // Errors from the control arrive wrapped in TargetInvocationException, not thrown
             // directly as in the three-argument overload.
-            bool ret = (bool) m.Invoke(this.ocx, args);
-            return ret;
+            return (bool) m.Invoke(this.ocx, args);
         }
 
         public virtual bool ExportToCSV(string fileName, bool exportFixedRow, bool exportFixedCol)
@@ -2211,8 +2205,7 @@ namespace AxSelraVex
             // ExportToExcel. If it declares more, the lookup throws AmbiguousMatchException.
             System.Reflection.MethodInfo m = t.GetMethod("ExportToExcel");
             // Errors from the control arrive wrapped in TargetInvocationException.
-            bool ret = (bool) m.Invoke(this.ocx, args);
-            return ret;
+            return (bool) m.Invoke(this.ocx, args);
         }
 
         public virtual bool ExportToExcel(string fileName, bool exportFixedRow, bool exportFixedCol)

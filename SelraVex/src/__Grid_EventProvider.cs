@@ -28,7 +28,7 @@ namespace SelraVex
             // has no connection point for this interface, the call throws, m_ConnectionPoint stays
             // null and the list is left untouched, so the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempSinkGuid, out tempIConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempIConnectionPoint;
+            m_ConnectionPoint = tempIConnectionPoint;
             // A new, empty list goes with every new connection point. The list is kept only while
             // the connection point is held, and both are set to null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -103,7 +103,7 @@ namespace SelraVex
                                 // that was never added matches nothing and leaves the state
                                 // unchanged. A sink added with a null handler is never matched
                                 // here and stays advised until Dispose.
-                                if (tempSink.m_OLECompleteDragDelegate != null && tempSink.m_OLECompleteDragDelegate.Equals(value) == true)
+                                if (tempSink.m_OLECompleteDragDelegate != null && tempSink.m_OLECompleteDragDelegate.Equals(value))
                                 {
                                     // The entry leaves the list before Unadvise. If Unadvise
                                     // throws, the sink is no longer tracked, and Dispose will not
@@ -185,7 +185,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only sinks whose OLEDragDrop delegate equals value match. Sinks
                                 // for other events have null here and are passed over.
-                                if (tempSink.m_OLEDragDropDelegate != null && tempSink.m_OLEDragDropDelegate.Equals(value) == true)
+                                if (tempSink.m_OLEDragDropDelegate != null && tempSink.m_OLEDragDropDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -250,7 +250,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A matching OLEDragOver sink is removed and unadvised. Entries
                                 // for other events keep their places and cookies.
-                                if (tempSink.m_OLEDragOverDelegate != null && tempSink.m_OLEDragOverDelegate.Equals(value) == true)
+                                if (tempSink.m_OLEDragOverDelegate != null && tempSink.m_OLEDragOverDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -316,7 +316,7 @@ namespace SelraVex
                                 // Matching uses delegate equality, not reference identity, so an
                                 // equal delegate built later still removes the OLEGiveFeedback
                                 // sink.
-                                if (tempSink.m_OLEGiveFeedbackDelegate != null && tempSink.m_OLEGiveFeedbackDelegate.Equals(value) == true)
+                                if (tempSink.m_OLEGiveFeedbackDelegate != null && tempSink.m_OLEGiveFeedbackDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -381,7 +381,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the first equal OLESetData sink is taken out. The break
                                 // stops the scan, so later duplicates stay registered.
-                                if (tempSink.m_OLESetDataDelegate != null && tempSink.m_OLESetDataDelegate.Equals(value) == true)
+                                if (tempSink.m_OLESetDataDelegate != null && tempSink.m_OLESetDataDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -447,7 +447,7 @@ namespace SelraVex
                                 // A remove for an OLEStartDrag handler that was never added finds
                                 // no match. The list, the cookies and the connection point are
                                 // then left as they were.
-                                if (tempSink.m_OLEStartDragDelegate != null && tempSink.m_OLEStartDragDelegate.Equals(value) == true)
+                                if (tempSink.m_OLEStartDragDelegate != null && tempSink.m_OLEStartDragDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -512,7 +512,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the SelChange slot is compared. A sink registered for
                                 // another event has null here and is skipped.
-                                if (tempSink.m_SelChangeDelegate != null && tempSink.m_SelChangeDelegate.Equals(value) == true)
+                                if (tempSink.m_SelChangeDelegate != null && tempSink.m_SelChangeDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -577,7 +577,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A PercentComplete sink matches when its delegate equals value.
                                 // The count check that follows still looks at all events together.
-                                if (tempSink.m_PercentCompleteDelegate != null && tempSink.m_PercentCompleteDelegate.Equals(value) == true)
+                                if (tempSink.m_PercentCompleteDelegate != null && tempSink.m_PercentCompleteDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -642,7 +642,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Matching an AfterReorderColumn sink removes that one entry. The
                                 // connection is released only if that entry was the list's last.
-                                if (tempSink.m_AfterReorderColumnDelegate != null && tempSink.m_AfterReorderColumnDelegate.Equals(value) == true)
+                                if (tempSink.m_AfterReorderColumnDelegate != null && tempSink.m_AfterReorderColumnDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -707,7 +707,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A null AfterUserSort slot means the sink belongs to another
                                 // event. Such sinks are passed over here.
-                                if (tempSink.m_AfterUserSortDelegate != null && tempSink.m_AfterUserSortDelegate.Equals(value) == true)
+                                if (tempSink.m_AfterUserSortDelegate != null && tempSink.m_AfterUserSortDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -772,7 +772,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the earliest equal BeforeUserSort sink is removed by this
                                 // call.
-                                if (tempSink.m_BeforeUserSortDelegate != null && tempSink.m_BeforeUserSortDelegate.Equals(value) == true)
+                                if (tempSink.m_BeforeUserSortDelegate != null && tempSink.m_BeforeUserSortDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -837,7 +837,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A ButtonClick sink whose delegate equals value is removed. The
                                 // other sinks keep their registration order.
-                                if (tempSink.m_ButtonClickDelegate != null && tempSink.m_ButtonClickDelegate.Equals(value) == true)
+                                if (tempSink.m_ButtonClickDelegate != null && tempSink.m_ButtonClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -902,7 +902,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Remove compares the CellChange slot only. A handler subscribed
                                 // to several events has to be removed from each one separately.
-                                if (tempSink.m_CellChangeDelegate != null && tempSink.m_CellChangeDelegate.Equals(value) == true)
+                                if (tempSink.m_CellChangeDelegate != null && tempSink.m_CellChangeDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -967,7 +967,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the CellChanging slot is matched. A CellChange sink holding
                                 // the same delegate is not removed by this call.
-                                if (tempSink.m_CellChangingDelegate != null && tempSink.m_CellChangingDelegate.Equals(value) == true)
+                                if (tempSink.m_CellChangingDelegate != null && tempSink.m_CellChangingDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1032,7 +1032,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // The first Click sink equal to value is dropped from the list
                                 // before it is unadvised.
-                                if (tempSink.m_ClickDelegate != null && tempSink.m_ClickDelegate.Equals(value) == true)
+                                if (tempSink.m_ClickDelegate != null && tempSink.m_ClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1096,7 +1096,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the ComboClick slot is compared. Sinks for other events are
                                 // skipped.
-                                if (tempSink.m_ComboClickDelegate != null && tempSink.m_ComboClickDelegate.Equals(value) == true)
+                                if (tempSink.m_ComboClickDelegate != null && tempSink.m_ComboClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1161,7 +1161,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // One matching ComboDropDown sink is removed per call. A second
                                 // registration of the same handler needs a second remove.
-                                if (tempSink.m_ComboDropDownDelegate != null && tempSink.m_ComboDropDownDelegate.Equals(value) == true)
+                                if (tempSink.m_ComboDropDownDelegate != null && tempSink.m_ComboDropDownDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1226,7 +1226,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A DblClick sink matches by delegate equality, and the break
                                 // stops at the first match.
-                                if (tempSink.m_DblClickDelegate != null && tempSink.m_DblClickDelegate.Equals(value) == true)
+                                if (tempSink.m_DblClickDelegate != null && tempSink.m_DblClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1290,7 +1290,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the EditRow slot is checked. Sinks registered for other
                                 // events stay advised.
-                                if (tempSink.m_EditRowDelegate != null && tempSink.m_EditRowDelegate.Equals(value) == true)
+                                if (tempSink.m_EditRowDelegate != null && tempSink.m_EditRowDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1355,7 +1355,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A matching EnterRow sink is removed. If it was the only entry
                                 // left, the connection point is released as well.
-                                if (tempSink.m_EnterRowDelegate != null && tempSink.m_EnterRowDelegate.Equals(value) == true)
+                                if (tempSink.m_EnterRowDelegate != null && tempSink.m_EnterRowDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1419,7 +1419,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the first GetCellText sink equal to value is taken out. Any
                                 // later duplicates stay advised.
-                                if (tempSink.m_GetCellTextDelegate != null && tempSink.m_GetCellTextDelegate.Equals(value) == true)
+                                if (tempSink.m_GetCellTextDelegate != null && tempSink.m_GetCellTextDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1484,7 +1484,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the SetCellText slot is matched. A GetCellText sink holding
                                 // the same delegate is not affected.
-                                if (tempSink.m_SetCellTextDelegate != null && tempSink.m_SetCellTextDelegate.Equals(value) == true)
+                                if (tempSink.m_SetCellTextDelegate != null && tempSink.m_SetCellTextDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1548,7 +1548,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // The EnterFocus slot is compared. Null slots belong to other
                                 // events and are skipped.
-                                if (tempSink.m_EnterFocusDelegate != null && tempSink.m_EnterFocusDelegate.Equals(value) == true)
+                                if (tempSink.m_EnterFocusDelegate != null && tempSink.m_EnterFocusDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1611,7 +1611,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only a sink with an equal ExitFocus delegate is removed.
-                                if (tempSink.m_ExitFocusDelegate != null && tempSink.m_ExitFocusDelegate.Equals(value) == true)
+                                if (tempSink.m_ExitFocusDelegate != null && tempSink.m_ExitFocusDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1675,7 +1675,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // One matching KeyDown sink is removed per call. The count check
                                 // then looks at all events together.
-                                if (tempSink.m_KeyDownDelegate != null && tempSink.m_KeyDownDelegate.Equals(value) == true)
+                                if (tempSink.m_KeyDownDelegate != null && tempSink.m_KeyDownDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1738,7 +1738,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the KeyPress slot is compared here.
-                                if (tempSink.m_KeyPressDelegate != null && tempSink.m_KeyPressDelegate.Equals(value) == true)
+                                if (tempSink.m_KeyPressDelegate != null && tempSink.m_KeyPressDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1803,7 +1803,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A KeyUp sink equal to value is removed and unadvised. The rest
                                 // of the list keeps its order.
-                                if (tempSink.m_KeyUpDelegate != null && tempSink.m_KeyUpDelegate.Equals(value) == true)
+                                if (tempSink.m_KeyUpDelegate != null && tempSink.m_KeyUpDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1867,7 +1867,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the LeaveCell slot is matched. Sinks for other events are
                                 // passed over.
-                                if (tempSink.m_LeaveCellDelegate != null && tempSink.m_LeaveCellDelegate.Equals(value) == true)
+                                if (tempSink.m_LeaveCellDelegate != null && tempSink.m_LeaveCellDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1931,7 +1931,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // The first LeaveRow sink equal to value is removed. The break
                                 // keeps the captured count from being used after the list shrinks.
-                                if (tempSink.m_LeaveRowDelegate != null && tempSink.m_LeaveRowDelegate.Equals(value) == true)
+                                if (tempSink.m_LeaveRowDelegate != null && tempSink.m_LeaveRowDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -1994,7 +1994,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the MaskError slot is checked for equality.
-                                if (tempSink.m_MaskErrorDelegate != null && tempSink.m_MaskErrorDelegate.Equals(value) == true)
+                                if (tempSink.m_MaskErrorDelegate != null && tempSink.m_MaskErrorDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2058,7 +2058,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A matching MouseDown sink is dropped from the list before its
                                 // cookie is unadvised.
-                                if (tempSink.m_MouseDownDelegate != null && tempSink.m_MouseDownDelegate.Equals(value) == true)
+                                if (tempSink.m_MouseDownDelegate != null && tempSink.m_MouseDownDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2121,7 +2121,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the first MouseMove sink equal to value is removed.
-                                if (tempSink.m_MouseMoveDelegate != null && tempSink.m_MouseMoveDelegate.Equals(value) == true)
+                                if (tempSink.m_MouseMoveDelegate != null && tempSink.m_MouseMoveDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2185,7 +2185,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the MouseUp slot is compared. Sinks for other mouse events
                                 // stay advised.
-                                if (tempSink.m_MouseUpDelegate != null && tempSink.m_MouseUpDelegate.Equals(value) == true)
+                                if (tempSink.m_MouseUpDelegate != null && tempSink.m_MouseUpDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2249,7 +2249,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A matching RowColChange sink is removed. The connection is
                                 // released only when the list held nothing else.
-                                if (tempSink.m_RowColChangeDelegate != null && tempSink.m_RowColChangeDelegate.Equals(value) == true)
+                                if (tempSink.m_RowColChangeDelegate != null && tempSink.m_RowColChangeDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2312,7 +2312,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the Scroll slot is matched here.
-                                if (tempSink.m_ScrollDelegate != null && tempSink.m_ScrollDelegate.Equals(value) == true)
+                                if (tempSink.m_ScrollDelegate != null && tempSink.m_ScrollDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2376,7 +2376,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // The first ColWidthChange sink equal to value is removed and
                                 // unadvised.
-                                if (tempSink.m_ColWidthChangeDelegate != null && tempSink.m_ColWidthChangeDelegate.Equals(value) == true)
+                                if (tempSink.m_ColWidthChangeDelegate != null && tempSink.m_ColWidthChangeDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2439,7 +2439,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the RowHeightChange slot is compared.
-                                if (tempSink.m_RowHeightChangeDelegate != null && tempSink.m_RowHeightChangeDelegate.Equals(value) == true)
+                                if (tempSink.m_RowHeightChangeDelegate != null && tempSink.m_RowHeightChangeDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2503,7 +2503,7 @@ namespace SelraVex
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // A matching HyperLinkClick sink is removed. HyperLinkClickVBS
                                 // sinks are not affected.
-                                if (tempSink.m_HyperLinkClickDelegate != null && tempSink.m_HyperLinkClickDelegate.Equals(value) == true)
+                                if (tempSink.m_HyperLinkClickDelegate != null && tempSink.m_HyperLinkClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2567,7 +2567,7 @@ namespace SelraVex
                             {
                                 __Grid_SinkHelper tempSink = ((__Grid_SinkHelper)(m_aEventSinkHelpers[i]));
                                 // Only the HyperLinkClickVBS slot is matched.
-                                if (tempSink.m_HyperLinkClickVBSDelegate != null && tempSink.m_HyperLinkClickVBSDelegate.Equals(value) == true)
+                                if (tempSink.m_HyperLinkClickVBSDelegate != null && tempSink.m_HyperLinkClickVBSDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -2633,7 +2633,7 @@ namespace SelraVex
                                 // The first OwnerDrawCell sink equal to value is removed. The
                                 // shared count check decides whether the connection point goes
                                 // too.
-                                if (tempSink.m_OwnerDrawCellDelegate != null && tempSink.m_OwnerDrawCellDelegate.Equals(value) == true)
+                                if (tempSink.m_OwnerDrawCellDelegate != null && tempSink.m_OwnerDrawCellDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
