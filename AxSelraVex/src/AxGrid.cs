@@ -2448,13 +2448,13 @@ namespace AxSelraVex
         /// The control exposes RowHeight as an indexed property, which appears here as a pair of
         /// set_ and get_ methods taking the row index.
         /// </summary>
-        public virtual void set_RowHeight(int row, int param0)
+        public virtual void set_RowHeight(int row, int height)
         {
             if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("set_RowHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx[row] = param0;
+            this.ocx[row] = height;
         }
 
         public virtual void AboutBox()

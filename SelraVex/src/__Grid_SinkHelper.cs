@@ -146,23 +146,23 @@ namespace SelraVex
 			}
 		}
 		/// <summary>
-		/// task may be null when the grid passes none; it goes to the handler as is.
+		/// message may be null when the grid passes none; it goes to the handler as is.
 		/// </summary>
-		public void PercentComplete(string task, short percent)
+		public void PercentComplete(string message, short percent)
 		{
 			__Grid_PercentCompleteEventHandler handler = this.m_PercentCompleteDelegate;
 			if (handler != null)
 			{
-				handler(task, percent);
+				handler(message, percent);
 				return;
 			}
 		}
-		public void AfterReorderColumn(int fromCol, int toCol)
+		public void AfterReorderColumn(int originalPosition, int newPosition)
 		{
 			__Grid_AfterReorderColumnEventHandler handler = this.m_AfterReorderColumnDelegate;
 			if (handler != null)
 			{
-				handler(fromCol, toCol);
+				handler(originalPosition, newPosition);
 				return;
 			}
 		}
